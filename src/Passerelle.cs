@@ -9,7 +9,7 @@ namespace libCarto
     /// </summary>
     public class Passerelle
     {
-        private static string urlcarto = "file://D:\\carto.xml";
+        public static string urlcarto = "file://D:\\carto.xml";
 
         /// <summary>
         /// Obtient la carte
