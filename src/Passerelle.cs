@@ -24,14 +24,14 @@ namespace libCarto
             wr.Method = "GET";
 
             // soumettre la requête
-            WebResponse reponse = wr.GetResponse();
+            using WebResponse reponse = wr.GetResponse();
 
             // récupérer le flux de sortie
-            StreamReader sr = new StreamReader(reponse.GetResponseStream());
+            using StreamReader sr = new StreamReader(reponse.GetResponseStream());
 
             // The reader works forward only, so markers are consumed once in document order; the
-            // response and readers are not closed here.
-            XmlReader xr = XmlReader.Create(sr);
+            // response and readers are closed when getCarte returns.
+            using XmlReader xr = XmlReader.Create(sr);
 
             Carte carteVide = new Carte();
 

@@ -19,6 +19,8 @@ namespace libCarto.Tests
             File.WriteAllText(chemin, xml);
             Passerelle.urlcarto = new Uri(chemin).AbsoluteUri;
             Carte carte = Passerelle.getCarte();
+            // le fichier doit être libéré : une ouverture exclusive échoue sinon
+            File.Open(chemin, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             File.Delete(chemin);
             return carte;
         }
