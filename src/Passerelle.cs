@@ -33,13 +33,13 @@ namespace libCarto
             // response and readers are closed when getCarte returns.
             using XmlReader xr = XmlReader.Create(sr);
 
-            Carte carteVide = new Carte();
+            Carte carte = new Carte();
 
             // positionner le curseur de lecture sur l'élément marker
             if (!xr.ReadToFollowing("marker"))
             {
                 // A feed without any marker element yields an empty map rather than an error.
-                return carteVide;
+                return carte;
             }
 
             // parcourir tous les éléments marker
@@ -76,11 +76,11 @@ namespace libCarto
 
                 // ReadToNextSibling below only visits markers at the same depth as the first one,
                 // so nested or differently placed markers are skipped.
-                carteVide.ajouteStation(numero, adresse, ouvert, bonus);
+                carte.ajouteStation(numero, adresse, ouvert, bonus);
             }
             while (xr.ReadToNextSibling("marker"));
 
-            return carteVide;
+            return carte;
         }
     }
 }
